@@ -48,10 +48,17 @@ namespace First_Genuine_C__Project
             string secondval = Console.ReadLine();
 
 
-            // int.Parse throws FormatException on non-numeric input such as "2.5", and
-            // OverflowException outside the Int32 range.
-            int firstnumber = int.Parse(firstval);
-            int secondnumber = int.Parse(secondval);
+            // Input that is not a whole number in the Int32 range, such as "2.5", or a division by
+            // 0 stops the run as a whole-number operator does.
+            if (!Int32.TryParse(firstval, out int firstnumber) || !Int32.TryParse(secondval, out int secondnumber)
+                || (operation == "/" && secondnumber == 0))
+            {
+                Console.ForegroundColor = ConsoleColor.Red;
+                Console.WriteLine("You inputted an invalid number, the process will not continue.");
+                Thread.Sleep(1750);
+                Environment.Exit(0);
+                return;
+            }
 
             int answer = 0;
 
@@ -72,7 +79,7 @@ namespace First_Genuine_C__Project
             if (operation == "/")
             {
                 // Integer division truncates toward zero, so 7 / 2 gives 3 and -7 / 2 gives -3; a
-                // second number of 0 throws DivideByZeroException.
+                // second number of 0 is refused above.
                 answer = firstnumber / secondnumber;
             }
 

@@ -40,5 +40,15 @@ namespace First_Genuine_C__Project.Tests
             Assert.Contains("You inputted a integer, the process will not continue.", output);
             Assert.DoesNotContain("Your answer is", output);
         }
+
+        [Theory]
+        [InlineData("+", "2.5")]
+        [InlineData("/", "0")]
+        public void RefusesANumberItCannotUse(string operation, string secondNumber)
+        {
+            string output = Run(operation, "7", secondNumber);
+            Assert.Contains("You inputted an invalid number, the process will not continue.", output);
+            Assert.DoesNotContain("Your answer is", output);
+        }
     }
 }
