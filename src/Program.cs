@@ -12,7 +12,6 @@ namespace First_Genuine_C__Project
             Console.ForegroundColor = ConsoleColor.Yellow;
             Console.Write("Enter operation: ");
             string operation = Console.ReadLine();
-            int number1 = 0;
             if (operation == "+")
             {
                 Console.Write("You chose the operation addition. \n ");
@@ -32,7 +31,7 @@ namespace First_Genuine_C__Project
 
             // Only a whole-number operator stops the run here; any other unknown text such as "%"
             // or "" passes on and prints an answer of 0, since no branch below matches it.
-            if (Int32.TryParse(operation, out number1))
+            if (Int32.TryParse(operation, out _))
             {
                 Console.ForegroundColor = ConsoleColor.Red;
                 Console.WriteLine("You inputted a integer, the process will not continue.");
